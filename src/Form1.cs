@@ -138,15 +138,12 @@ namespace VMC1000_IO_Utility
         {
             // Set GPO 1
 
-            Int16 nData;
-
             // SelectedIndex doubles as the output level: index 0 is the "Low" item and 1 the
             // "High" item, so the Insert order in Form1_Load must stay Low then High. With no
             // selection the index is -1 and that value is passed on as is.
-            nData = (Int16)ComboBox1.SelectedIndex;
             // The return value of the set call is ignored, so a failed write leaves no trace on
             // the form.
-            Form1.GPIO_SetGPO_1(nData);
+            Form1.GPIO_SetGPO_1(ComboBox1.SelectedIndex);
 
         }
 
@@ -154,20 +151,14 @@ namespace VMC1000_IO_Utility
         {
             // Set GPO 2
 
-            Int16 nData;
-
-            nData = (Int16)ComboBox2.SelectedIndex;
-            Form1.GPIO_SetGPO_2(nData);
+            Form1.GPIO_SetGPO_2(ComboBox2.SelectedIndex);
         }
 
         private void Button5_Click(object sender, EventArgs e)
         {
             // Set GPO 3
 
-            Int16 nData;
-
-            nData = (Int16)ComboBox3.SelectedIndex;
-            Form1.GPIO_SetGPO_3(nData);
+            Form1.GPIO_SetGPO_3(ComboBox3.SelectedIndex);
         }
 
         private void Button6_Click(object sender, EventArgs e)
